@@ -70,9 +70,9 @@ public class WorkflowElementConverter : JsonConverter
     /// <inheritdoc />
     public override bool CanConvert(Type objectType)
     {
-        // Only exact types in the map match; a subclass not listed here is not handled by this
-        // converter.
-        return _propertyTypeValueToModel.ContainsValue(objectType);
+        // WorkflowElement and every class derived from it match, so that elements stored under the
+        // base type are read as the concrete class their "Type" names.
+        return typeof(WorkflowElement).IsAssignableFrom(objectType);
     }
 
     /// <inheritdoc />
