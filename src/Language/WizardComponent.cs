@@ -1,5 +1,3 @@
-using Velranex.Workflow.Shared.Attributes;
-
 namespace Velranex.Workflow.Models.Language
 {
     /// <summary>

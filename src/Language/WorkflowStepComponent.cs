@@ -1,6 +1,3 @@
-using Velranex.Workflow.Shared.Attributes;
-using System.Threading.Tasks;
-
 namespace Velranex.Workflow.Models.Language
 {
     /// <summary>
@@ -18,10 +15,6 @@ namespace Velranex.Workflow.Models.Language
         /// </summary>
         public string Yes { get; set; } = "Yes";
         public string No { get; set; } = "No";
-        /// <summary>
-        /// The property is named Task while System.Threading.Tasks is imported, so a bare Task
-        /// inside this class means this string, not the type.
-        /// </summary>
         public string Task { get; set; } = "Task";
         public string Participant { get; set; } = "Participant";
         public string TargetRole { get; set; } = "TargetRole";

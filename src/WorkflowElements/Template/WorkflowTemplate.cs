@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using Velranex.Core.Models.General.BaseClasses;
 using Velranex.Workflow.Shared;
 
