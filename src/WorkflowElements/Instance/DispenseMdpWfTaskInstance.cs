@@ -15,4 +15,4 @@ public class DispenseMdpWfTaskInstance : WorkflowTaskInstance
     /// The optional condition that determine the task should be execute
     /// </summary>
     public string? Condition { get; set; }
-};
+}

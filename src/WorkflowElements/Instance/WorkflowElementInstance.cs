@@ -63,4 +63,4 @@ public class WorkflowElementInstance : IPluginableModel
     /// <inheritdoc/>
     public void RegisterPluginData(string pluginType, object pluginData)
         => this.pluginData.AddOrUpdate(pluginType, pluginData);
-};
+}

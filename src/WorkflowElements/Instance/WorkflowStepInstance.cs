@@ -48,4 +48,4 @@ public class WorkflowStepInstance : WorkflowElementInstance
     /// Additional information related to the execution.
     /// </summary>
     public List<object>? Variables { get; set; }
-};
+}

@@ -20,4 +20,4 @@ public class DispenseMdpWfTask : WorkflowTask
     /// that should be considered before the task is executed.
     /// </summary>
     public string? Condition { get; set; }
-};
+}

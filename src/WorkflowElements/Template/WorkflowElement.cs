@@ -28,4 +28,4 @@ public class WorkflowElement
     /// Background - Color description of this workflow element
     /// </summary>
     public Dictionary<string, object> DisplayParameters { get; set; } = [];
-};
+}
