@@ -7,7 +7,7 @@ using Xunit;
 namespace Velranex.Workflow.Models.Tests;
 
 /// <summary>
-/// Job 2: plugin data is kept on the pluggable models.
+/// Plugin data is kept on the pluggable models.
 /// </summary>
 public class PluginDataTests
 {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Velranex.Workflow.Models.Tests;
 
 /// <summary>
-/// Job 6: workflows are started for several participants.
+/// Workflows are started for several participants.
 /// </summary>
 public class StartRequestTests
 {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Velranex.Workflow.Models.Tests;
 
 /// <summary>
-/// Job 1: a stored workflow template is read with its elements as their concrete classes.
+/// A stored workflow template is read with its elements as their concrete classes.
 /// </summary>
 public class WorkflowElementConverterTests
 {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Velranex.Workflow.Models.Tests;
 
 /// <summary>
-/// Job 5: a running workflow instance's state is handed over as JSON.
+/// A running workflow instance's state is handed over as JSON.
 /// </summary>
 public class WorkflowInstanceStateTests
 {

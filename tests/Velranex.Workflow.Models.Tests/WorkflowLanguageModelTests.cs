@@ -5,7 +5,7 @@ using Xunit;
 namespace Velranex.Workflow.Models.Tests;
 
 /// <summary>
-/// Job 3: the workflow screens' texts come from a language file.
+/// The workflow screens' texts come from a language file.
 /// </summary>
 public class WorkflowLanguageModelTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Velranex.Workflow.Models.Tests;
 
 /// <summary>
-/// Job 4: the workflow grids are configured from UI settings.
+/// The workflow grids are configured from UI settings.
 /// </summary>
 public class WorkflowUiSettingsModelTests
 {
